@@ -30,6 +30,7 @@ namespace findDoc
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.llHomePage = new System.Windows.Forms.LinkLabel ();
+			this.ll_active = new System.Windows.Forms.LinkLabel ();
 			this.rb_report = new System.Windows.Forms.RadioButton();
 			this.lb_log = new System.Windows.Forms.Label();
 			this.bt_start = new System.Windows.Forms.Button();
@@ -74,6 +75,17 @@ namespace findDoc
 			this.llHomePage.TabStop = true;
 			this.llHomePage.Text = "Sample Works software: http://sampleworks.example";
 			this.llHomePage.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llHomePage_LinkClicked);
+			// 
+			// ll_active
+			// 
+			this.ll_active.AutoSize = true;
+			this.ll_active.Location = new System.Drawing.Point(420, 623);
+			this.ll_active.Name = "ll_active";
+			this.ll_active.Size = new System.Drawing.Size(53, 12);
+			this.ll_active.TabIndex = 60;
+			this.ll_active.TabStop = true;
+			this.ll_active.Text = "Activate";
+			this.ll_active.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ll_active_LinkClicked);
 			// 
 			// lb_log
 			// 
@@ -417,6 +429,7 @@ namespace findDoc
 			this.Controls.Add (this.bt_source);
 			this.Controls.Add (this.label2);
 			this.Controls.Add (this.llHomePage);
+			this.Controls.Add (this.ll_active);
 			this.Controls.Add (this.lb_log);
 			this.Controls.Add (this.bt_start);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -437,6 +450,7 @@ namespace findDoc
 		#endregion
 
 		private System.Windows.Forms.LinkLabel llHomePage;
+		private System.Windows.Forms.LinkLabel ll_active;
 		private System.Windows.Forms.Label lb_log;
 		private System.Windows.Forms.Button bt_start;
 		private System.Windows.Forms.Label label2;
