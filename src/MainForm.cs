@@ -29,8 +29,8 @@ namespace findDoc
 		}
 
 		/// <summary>
-		/// Start is re-enabled only by a message containing "Completed", so the final message of
-		/// every path must include that word.
+		/// Start is re-enabled by a message containing "Completed", so the final message of every
+		/// path must include that word; a run that stops with an error re-enables it in bt_start_Click.
 		/// </summary>
 		public void UpdateLogMethod(string msg) {
 			if (msg.Contains("Completed"))
@@ -43,6 +43,7 @@ namespace findDoc
 			Report r = new Report();
 			r.setReport (dataTable);
 			r.ShowDialog ();
+			r.Dispose ();
 			// ShowDialog blocks until the report closes, so Start stays disabled meanwhile.
 			bt_start.Enabled = true;
 		}
@@ -103,17 +104,25 @@ namespace findDoc
 			bt_start.Enabled = false;
 			new System.Threading.Thread(() =>
 				{
-					process();
+					try
+					{
+						process();
+					}
+					catch (Exception ex)
+					{
+						// A locked file or a denied folder stops the run; show why and let Start run again.
+						this.BeginInvoke(new Action(() => { lb_log.Text = "Stopped by an error: " + ex.Message; bt_start.Enabled = true; }));
+					}
 				}).Start();
 		}
 
 		/// <summary>
-		/// Runs on a worker thread, so every UI update goes through BeginInvoke. The control reads
-		/// here happen off the UI thread.
+		/// Runs on a worker thread, so every UI update goes through BeginInvoke, and every control
+		/// is read on the UI thread through onUiThread.
 		/// </summary>
 		private void process() {
 			this.BeginInvoke(updateLog, new object[]{"\n Searching files, please wait a few minutes..."});
-			string[] names = tb_names.Text.Split('\n');
+			string[] names = onUiThread(() => tb_names.Text).Split('\n');
 			// Remove \r and empty entries
 			string[] items = names
 				.Select(s => s?.Replace("\r", string.Empty))
@@ -123,15 +132,15 @@ namespace findDoc
 			// shorter one it contains.
 			Array.Sort(items, (a,b) => b.Length.CompareTo(a.Length));
 			List<FindResult> findFiles = null;
-			if (rb_filename.Checked) {
-				findFiles = FileHelper.GetAllFilesWithFileName(new DirectoryInfo(sourcePath), items, tb_suffix.Text, rb_fullname.Checked);
+			if (onUiThread(() => rb_filename.Checked)) {
+				findFiles = FileHelper.GetAllFilesWithFileName(new DirectoryInfo(sourcePath), items, onUiThread(() => tb_suffix.Text), onUiThread(() => rb_fullname.Checked));
 			} else {
 				// The extension list is one concatenated string, e.g. ".docx.xls.xlsx.pdf.txt"
 				// with every box checked.
-				String suffix = (cb_word.Checked ? ".docx" : "") +
+				String suffix = onUiThread(() => (cb_word.Checked ? ".docx" : "") +
 					(cb_excel.Checked ? ".xls.xlsx" : "") +
 					(cb_pdf.Checked ? ".pdf" : "") +
-					(cb_txt.Checked ? ".txt" : "");
+					(cb_txt.Checked ? ".txt" : ""));
 				findFiles = FileHelper.GetAllFilesWithFileContent(new DirectoryInfo(sourcePath), items, suffix);
 			}
 			this.BeginInvoke(updateLog, new object[]{"Total files found: " + findFiles.Count.ToString()});
@@ -141,7 +150,7 @@ namespace findDoc
 				this.BeginInvoke(updateLog, new object[]{"Total files found: " + findFiles.Count.ToString() + " Completed"});
 				return;
 			}
-			if (rb_report.Checked)
+			if (onUiThread(() => rb_report.Checked))
 			{
 				DataTable reportData = new DataTable ();
 				reportData.Columns.Add (new DataColumn("Keyword"));
@@ -190,18 +199,29 @@ namespace findDoc
 						newPath = path + @"\" + Path.GetFileNameWithoutExtension(findResult.fileInfo.Name) + "(" + (index++) + ")" + findResult.fileInfo.Extension;
 					}
 					File.Copy(findResult.fileInfo.FullName, newPath);
-					findingsCsv.Append (findResult.keyword + "," + findResult.fileInfo.FullName + "," + newPath + "\n");
+					findingsCsv.Append (csvField(findResult.keyword) + "," + csvField(findResult.fileInfo.FullName) + "," + csvField(newPath) + "\n");
 					notFoundList.Remove (findResult.keyword);
 				}
 				this.BeginInvoke(updateLog, new object[] {"Completed! Total files found: " + findFiles.Count.ToString()  + "\nCopied to: " + path});
 
 				foreach (String keyword in notFoundList) {
-					findingsCsv.Append (keyword + ",Not Found,Not Found\n");
+					findingsCsv.Append (csvField(keyword) + ",Not Found,Not Found\n");
 				}
 				// The log sits beside the copy folder with the same name plus .csv, not inside it.
 				FileHelper.log (path+".csv", findingsCsv.ToString());
 				Process.Start(path);
 			}
+		}
+
+		private T onUiThread<T>(Func<T> read)
+		{
+			return (T)this.Invoke(read);
+		}
+
+		// A CSV field, quoted with its quotes doubled when it holds a comma, quote or line break.
+		private static string csvField(string value)
+		{
+			return value.IndexOfAny(new[] { ',', '"', '\n' }) < 0 ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
 		}
 
 		private void bt_clear_Click(object sender, EventArgs e)
