@@ -44,7 +44,7 @@ namespace findDoc
 			this.label5 = new System.Windows.Forms.Label();
 			this.lb_target_path = new System.Windows.Forms.Label();
 			this.rb_new_folder = new System.Windows.Forms.RadioButton();
-			this.rb_same_folder = new System.Windows.Forms.RadioButton();
+			this.rb_desktop = new System.Windows.Forms.RadioButton();
 			this.tb_names = new System.Windows.Forms.TextBox();
 			this.tb_suffix = new System.Windows.Forms.TextBox();
 			this.label7 = new System.Windows.Forms.Label();
@@ -204,17 +204,17 @@ namespace findDoc
 			this.rb_new_folder.UseVisualStyleBackColor = true;
 			this.rb_new_folder.CheckedChanged += new System.EventHandler(this.rb_new_folder_CheckedChanged);
 			// 
-			// rb_same_folder
+			// rb_desktop
 			// 
-			this.rb_same_folder.AutoSize = true;
-			this.rb_same_folder.Checked = true;
-			this.rb_same_folder.Location = new System.Drawing.Point(7, 10);
-			this.rb_same_folder.Name = "rb_same_folder";
-			this.rb_same_folder.Size = new System.Drawing.Size(113, 16);
-			this.rb_same_folder.TabIndex = 36;
-			this.rb_same_folder.TabStop = true;
-			this.rb_same_folder.Text = "Copy to desktop";
-			this.rb_same_folder.UseVisualStyleBackColor = true;
+			this.rb_desktop.AutoSize = true;
+			this.rb_desktop.Checked = true;
+			this.rb_desktop.Location = new System.Drawing.Point(7, 10);
+			this.rb_desktop.Name = "rb_desktop";
+			this.rb_desktop.Size = new System.Drawing.Size(113, 16);
+			this.rb_desktop.TabIndex = 36;
+			this.rb_desktop.TabStop = true;
+			this.rb_desktop.Text = "Copy to desktop";
+			this.rb_desktop.UseVisualStyleBackColor = true;
 			// 
 			// tb_names
 			// 
@@ -298,7 +298,7 @@ namespace findDoc
 			// 
 			this.groupBox2.Controls.Add(this.rb_report);
 			this.groupBox2.Controls.Add(this.rb_new_folder);
-			this.groupBox2.Controls.Add(this.rb_same_folder);
+			this.groupBox2.Controls.Add(this.rb_desktop);
 			this.groupBox2.Location = new System.Drawing.Point(36, 427);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new System.Drawing.Size(494, 31);
@@ -463,7 +463,7 @@ namespace findDoc
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label lb_target_path;
 		private System.Windows.Forms.RadioButton rb_new_folder;
-		private System.Windows.Forms.RadioButton rb_same_folder;
+		private System.Windows.Forms.RadioButton rb_desktop;
 		private System.Windows.Forms.TextBox tb_names;
 		private System.Windows.Forms.TextBox tb_suffix;
 		private System.Windows.Forms.Label label7;
