@@ -12,7 +12,7 @@ namespace findDoc
 	public partial class MainForm : Form
 	{
 		private string sourcePath = null;
-		private string targetPath = Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
+		private string targetPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 		public UpdateLog updateLog;
 		public OpenReport openReport;
 
@@ -81,7 +81,7 @@ namespace findDoc
 			{
 				lb_target_path.Text = "";
 				// Leaving the new-folder option falls back to the desktop, the default target.
-				targetPath = Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
+				targetPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 			}
 		}
 
