@@ -21,16 +21,17 @@ using Xunit;
 namespace findDoc.Tests
 {
 	/// <summary>
-	/// The jobs as MainForm runs them: process() is reached behind the licence check, and the
-	/// report is captured through the public openReport delegate instead of the modal dialog.
+	/// The searches, copy and report as MainForm runs them: process() is reached behind the
+	/// licence check, and the report is captured through the public openReport delegate instead
+	/// of the modal dialog.
 	/// </summary>
-	public class JobTests : IDisposable
+	public class MainFormTests : IDisposable
 	{
 		private readonly string source = Path.Combine(Path.GetTempPath(), "findDocTest" + Guid.NewGuid().ToString("N"));
 		private readonly MainForm form = new MainForm();
 		private DataTable report;
 
-		public JobTests()
+		public MainFormTests()
 		{
 			Directory.CreateDirectory(Path.Combine(source, "sub"));
 			form.Show();
